@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Ticket216574_FilterAndGroupByCompositeProperty
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Data;
-using Telerik.Windows.Controls.GridView;
 
 namespace Ticket216574_FilterAndGroupByCompositeProperty
 {
